@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class MouseFollow : MonoBehaviour
 {
+    public float smooth;
+    public float tiltAngle;
+
     public MouseFollow()
     {
         this.smooth = 5f;
