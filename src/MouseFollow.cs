@@ -22,8 +22,6 @@ public partial class MouseFollow : MonoBehaviour
         // Maps the pointer to about -1..1 on x: the screen centre gives 0 and the right edge gives
         // 1.
         position.x = (Input.mousePosition.x - centerX) / centerX;
-        this.transform.position = position;
-        position = this.transform.position;
         position.z = (Input.mousePosition.y - centerY) / centerY;
         this.transform.position = position;
         float tiltAroundZ = Input.GetAxis("Mouse X") * tiltAngle * 2;
