@@ -18,7 +18,7 @@ public class DisappearMe : MonoBehaviour
         renderer.enabled = false;
     }
 
-    public new virtual void Main()
+    public virtual void Main()
     {
     }
 }
